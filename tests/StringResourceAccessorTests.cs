@@ -1,0 +1,11 @@
+using com.torrolix.mobile.resources;
+using Xunit;
+
+public class StringResourceAccessorTests
+{
+	[Fact]
+	public void NullNameGivesEmptyText ()
+	{
+		Assert.Equal ("", StringResourceAccessor.GetString (null));
+	}
+}
