@@ -1,3 +1,4 @@
+using System.Globalization;
 using com.torrolix.mobile.resources;
 using Xunit;
 
@@ -7,5 +8,15 @@ public class StringResourceAccessorTests
 	public void NullNameGivesEmptyText ()
 	{
 		Assert.Equal ("", StringResourceAccessor.GetString (null));
+	}
+
+	[Fact]
+	public void GivenCultureOrElseCurrentCulture ()
+	{
+		var french = new CultureInfo ("fr");
+		Assert.Equal ("Au revoir", StringResourceAccessor.GetString ("Goodbye", french));
+		Assert.Equal ("Hello", StringResourceAccessor.GetString ("Hello", CultureInfo.InvariantCulture));
+		CultureInfo.CurrentCulture = french;
+		Assert.Equal ("Bonjour", StringResourceAccessor.GetString ("Hello"));
 	}
 }
