@@ -5,7 +5,7 @@ namespace com.torrolix.mobile.resources
 {
 	public class StringResourceAccessor
 	{
-		private static System.Resources.ResourceManager _manager;
+		private static ResourceManager _manager;
 
 		public StringResourceAccessor ()
 		{
